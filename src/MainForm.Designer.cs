@@ -117,7 +117,7 @@ namespace PlayListCreater
             this.PlayList.RowHeadersVisible = false;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.PlayList.RowsDefaultCellStyle = dataGridViewCellStyle2;
-            this.PlayList.RowTemplate.Height = 16;
+            this.PlayList.RowTemplate.Height = 18;
             this.PlayList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.PlayList.ShowCellToolTips = false;
             this.PlayList.Size = new System.Drawing.Size(756, 423);
