@@ -480,9 +480,6 @@ namespace PlayListCreater
                 {
                     buttonSavePlayList_Click(null, null);
                 }
-                // The flag is cleared even if saving was cancelled or failed, so discarding on
-                // Load is final.
-                IsModify = false;
             }
             try
             {
@@ -491,14 +488,17 @@ namespace PlayListCreater
                 DialogResult dr = openFileDialog1.ShowDialog();
                 if (dr == DialogResult.OK)
                 {
-                    FileName = openFileDialog1.FileName;
-                    StreamReader stream = new StreamReader(FileName, Encoding.GetEncoding("windows-1251"));
-                    // The rows and idle mark are cleared before parsing. A file that fails part
-                    // way leaves only the rows read so far.
+                    StreamReader stream = new StreamReader(openFileDialog1.FileName, Encoding.GetEncoding("windows-1251"));
+                    // The rows, idle mark, file name and modified flag are cleared before parsing,
+                    // even if saving was cancelled or failed. A file that fails part way leaves
+                    // only the rows read so far, with no file name, so saving them asks for one.
                     PlayList.Rows.Clear();
                     IdleIndex = -1;
+                    FileName = "";
+                    IsModify = false;
 
                     string tmpStr = stream.ReadToEnd();
+                    stream.Close();
                     if (!GetRepeateInfo(tmpStr))
                     {
                         MessageBox.Show("Playlist file corrupt. Repeate information didn't find ", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -527,7 +527,7 @@ namespace PlayListCreater
                             break;
 
                         string str = "";
-                        if ((index_location_start < index_idle_start) && (index_location_start != -1))
+                        if (((index_location_start < index_idle_start) || (index_idle_start == -1)) && (index_location_start != -1))
                         {
                             int index_end = tmpStr.IndexOf("</location>", index_location_start);
                             if (index_end == -1)
@@ -562,7 +562,7 @@ namespace PlayListCreater
                         }
                     }
 
-                    stream.Close();
+                    FileName = openFileDialog1.FileName;
                     // Setting the radios and idle byte text during parsing raised the modified
                     // flag, so it is cleared after parsing finishes.
                     IsModify = false;

@@ -408,6 +408,9 @@ namespace PlayListCreater.Tests
                 Get<OpenFileDialog>(loaded, "openFileDialog1").FileName = noRepeat;
                 List<string> seen = Answer(null, () => Call(loaded, "buttonLoadPlayList_Click"));
                 Assert.Equal("Error: Playlist file corrupt. Repeate information didn't find ", seen.Last());
+                Get<SaveFileDialog>(loaded, "saveFileDialog1").FileName = Path.Combine(dir, "new.xspf");
+                Answer(null, () => Call(loaded, "buttonSavePlayList_Click"));
+                Assert.Equal("<playlist><trackList></trackList></playlist>", File.ReadAllText(noRepeat));
             }
             finally
             {
