@@ -324,7 +324,7 @@ namespace PlayListCreater
             {
                 // The file is written in windows-1251, matching both the XML declaration and the
                 // encoding used when loading.
-                StreamWriter stream = new StreamWriter(FileName, false, Encoding.GetEncoding("windows-1251")); ;
+                StreamWriter stream = new StreamWriter(FileName, false, Encoding.GetEncoding("windows-1251"));
                 stream.WriteLine(@"<?xml version=""1.0"" encoding=""windows-1251""?>");
                 stream.WriteLine(@"<playlist version=""1"" xmlns=""http://xspf.org/ns/0/"">");
                     stream.WriteLine(@"  <extension>");
