@@ -110,14 +110,12 @@ namespace PlayListCreater
             if (action)
             {
                 PlayList.Rows[IdleIndex].DefaultCellStyle.BackColor = Color.FromArgb(255, 220, 220, 220);
-                Font f = new Font(PlayList.Font, FontStyle.Bold);
-                PlayList.Rows[IdleIndex].DefaultCellStyle.Font = f;
+                PlayList.Rows[IdleIndex].DefaultCellStyle.Font = new Font(PlayList.Font, FontStyle.Bold);
             }
             else
             {
                 PlayList.Rows[IdleIndex].DefaultCellStyle.BackColor = Color.FromArgb(255, 255, 255, 255);
-                Font f = new Font(PlayList.Font, FontStyle.Regular);
-                PlayList.Rows[IdleIndex].DefaultCellStyle.Font = f;
+                PlayList.Rows[IdleIndex].DefaultCellStyle.Font = new Font(PlayList.Font, FontStyle.Regular);
             }
         }
 
@@ -461,8 +459,7 @@ namespace PlayListCreater
                 return false;
             }
             int delta = "<idlebyte>".Length;
-            string tmp = str.Substring(index_start + delta, index_end - index_start - delta);
-            textIdleByte.Text = tmp;
+            textIdleByte.Text = str.Substring(index_start + delta, index_end - index_start - delta);
 
             return true;
         }
